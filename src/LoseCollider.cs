@@ -1,0 +1,16 @@
+using UnityEngine;
+
+[System.Serializable]
+public class LoseCollider : UnityEngine.MonoBehaviour
+{
+    public LevelScript levelMgr;
+
+    public LoseCollider()
+    {
+    }
+
+    public virtual void OnTriggerEnter2D(object trigger)
+    {
+        levelMgr.LoadLevel("Lose");
+    }
+}
