@@ -1,11 +1,11 @@
-// Plays the engine: builds and wires the scripts, feeds the mouse, sends messages.
+// Plays the engine: wires and calls the scripts.
 using UnityEngine;
 
 public class Game
 {
     public BallScript ball = new() { paddle = new Paddle() };
     public Rigidbody2D body = new();
-    public Brick brick = new();
+    public Brick brick = new() { maxHits = 2 };
     public LoseCollider lose = new() { levelMgr = new LevelScript() };
 
     public Game()
@@ -29,8 +29,8 @@ public class Game
     void Play()
     {
         Frame(200, true);
-        brick.OnCollisionEnter2D(new Collision2D());
-        brick.OnCollisionEnter2D(new Collision2D());
+        brick.OnCollisionEnter2D(new());
+        brick.OnCollisionEnter2D(new());
         lose.OnTriggerEnter2D(ball);
         System.Console.WriteLine($"ball shot from {ball.transform.position} at {body.velocity}, brick destroyed: {brick.gameObject.destroyed}, level: {Application.loadedLevel}");
     }

@@ -20,7 +20,7 @@ public class Brick : UnityEngine.MonoBehaviour
     public virtual void OnCollisionEnter2D(Collision2D c)
     {
         timesHit++;
-        if (timesHit > 1)
+        if (timesHit >= maxHits)
             Destroy(gameObject);
     }
 }

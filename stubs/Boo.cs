@@ -1,4 +1,4 @@
-// Stand-in for Boo's runtime: the call that Paddle.cs makes.
+// Stand-in for Boo's runtime.
 namespace Boo.Lang.Runtime;
 
 public static class RuntimeServices { public static float UnboxSingle(object o) => (float)o; }

@@ -1,4 +1,4 @@
-// Stand-in for Unity: only what src/ calls, doing its plain work.
+// Stand-in for Unity: only what src/ calls.
 namespace UnityEngine;
 
 public record struct Vector2(float x, float y) { public static implicit operator Vector3(Vector2 v) => new(v.x, v.y, 0); }

@@ -30,6 +30,9 @@ public class JobTests : Game
         Assert.False(brick.gameObject.destroyed);
         brick.OnCollisionEnter2D(null);
         Assert.True(brick.gameObject.destroyed);
+        brick = new() { maxHits = 1 };
+        brick.OnCollisionEnter2D(null);
+        Assert.True(brick.gameObject.destroyed);
     }
 
     [Fact]
@@ -42,9 +45,9 @@ public class JobTests : Game
     [Fact]
     public void MenuLoadsLevelOrQuits()
     {
-        new LevelScript().LoadLevel("Start");
+        lose.levelMgr.LoadLevel("Start");
         Assert.Equal("Start", Application.loadedLevel);
-        new LevelScript().RequestQuit();
+        lose.levelMgr.RequestQuit();
         Assert.True(Application.quitting);
     }
 }
