@@ -3,7 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public class Paddle : UnityEngine.MonoBehaviour
 {
-    public object mouseXposition;
+    public float mouseXposition;
 
     public Paddle()
     {
@@ -12,11 +12,10 @@ public class Paddle : UnityEngine.MonoBehaviour
     public virtual void Update()
     {
         mouseXposition = Input.mousePosition.x / Screen.width * 16f;
-        float mouseX = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(mouseXposition);
         Vector3 paddleposition;
         {
             Vector3 currentPosition = transform.position;
-            paddleposition = new Vector3(mouseX, currentPosition.y, 0f);
+            paddleposition = new Vector3(mouseXposition, currentPosition.y, 0f);
         }
         transform.position = new Vector2(Mathf.Clamp(paddleposition.x, 1.5f, 14.5f), Mathf.Clamp(paddleposition.y, 1f, 1f));
     }
