@@ -5,10 +5,6 @@ public class LoseCollider : UnityEngine.MonoBehaviour
 {
     public LevelScript levelMgr;
 
-    public LoseCollider()
-    {
-    }
-
     public virtual void OnTriggerEnter2D(object trigger)
     {
         levelMgr.LoadLevel("Lose");

@@ -5,10 +5,6 @@ public class Paddle : UnityEngine.MonoBehaviour
 {
     public float mouseXposition;
 
-    public Paddle()
-    {
-    }
-
     public virtual void Update()
     {
         mouseXposition = Input.mousePosition.x / Screen.width * 16f;
